@@ -1,0 +1,77 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Sylavex.WaterService.ReservoirReinforcements.Dtos
+{
+    /// <summary>
+    /// This is the paged and sorted list filter. Every value-type criterion is nullable so that
+    /// null can mean "don't filter on this field"; strings use null for the same purpose.
+    /// </summary>
+    [Serializable]
+    public class ReservoirReinforcementGetListInput:PagedAndSortedResultRequestDto
+    {
+        public string ReservoirReinforcementNumber { get; set; }
+        public string ReservoirReinforcementName { get; set; }
+        public string WaterObjectCode { get; set; }
+        public string Rsnm { get; set; }
+        public bool? FlagAction2021 { get; set; }
+        public string WaterManagementInformationShort { get; set; }
+        public string ProjectControlNumber { get; set; }
+        public string ProjectControlNameShort { get; set; }
+        public DateTime? DateDamSafetyEvaluation { get; set; }
+        public string ReservoirScale { get; set; }
+        public string DamSafetyEvaluationLevel { get; set; }
+        public DateTime? DateMainProjectCompletionPlan { get; set; }
+        public bool? FlagMainProjectCompletionNeed { get; set; }
+        public DateTime? DateMainProjectCompletionNeed { get; set; }
+        public bool? FlagMainProjectCompletion { get; set; }
+        public DateTime? DateMainProjectCompletionAct { get; set; }
+        /// <summary>
+        /// The name here is FlagNeedImpoundEvaluation, while the other DTOs use
+        /// FlagImpoundEvaluationNeed. Automatic name-based mapping will not pair these two
+        /// properties.
+        /// </summary>
+        public bool? FlagNeedImpoundEvaluation { get; set; }
+        public DateTime? DateImpoundEvaluationPlan { get; set; }
+        public bool? FlagDateImpoundEvaluation { get; set; }
+        public DateTime? DateImpoundEvaluationAct { get; set; }
+        /// <summary>
+        /// This likewise reverses the word order of FlagPreImpoundAcceptanceNeed used elsewhere.
+        /// </summary>
+        public bool? FlagNeedPreImpoundAcceptance { get; set; }
+        public DateTime? DatePreImpoundAcceptancePlan { get; set; }
+        public bool? FlagPreImpoundAcceptance { get; set; }
+        public DateTime? DatePreImpoundAcceptanceAct { get; set; }
+        /// <summary>
+        /// This filter has no FlagImpoundAcceptanceNeed and none of the Ask, Filing or Regist
+        /// dates, so those fields cannot be filtered on.
+        /// </summary>
+        public DateTime? DateImpoundAcceptancePlan { get; set; }
+        public bool? FlagImpoundAcceptance { get; set; }
+        public DateTime? DateImpoundAcceptanceAct { get; set; }
+        public DateTime? DateCompletionAcceptancePlan { get; set; }
+        public bool? FlagCompletionAcceptanceNeed { get; set; }
+        public DateTime? DateCompletionAcceptanceNeed { get; set; }
+        public bool? FlagCompletionAcceptance { get; set; }
+        public DateTime? DateCompletionAcceptanceAct { get; set; }
+        public DateTime? DateFinalAcceptancePlan { get; set; }
+        public bool? FlagFinalAcceptanceNeed { get; set; }
+        public DateTime? DateFinalAcceptanceNeed { get; set; }
+        public bool? FlagFinalAcceptance { get; set; }
+        public DateTime? DateFinalAcceptanceAct { get; set; }
+        public int? IssueCurrentSum { get; set; }
+        public string ProjectStatus { get; set; }
+        public double? ProjectProgress { get; set; }
+        public string IssueDescription { get; set; }
+        public string Remarks { get; set; }
+        public Guid? MainProjectCompletionId { get; set; }
+        public Guid? ImpoundAcceptanceId { get; set; }
+        public string CascadeId { get; set; }
+        public Guid? ProjectControlId { get; set; }
+        public Guid? ImpoundEvaluationId { get; set; }
+        public Guid? PreImpoundAcceptanceId { get; set; }
+        public Guid? CompletionAcceptanceId { get; set; }
+        public Guid? FinalAcceptanceId { get; set; }
+        public Guid? DamSafetyEvaluationId { get; set; }
+    }
+}
