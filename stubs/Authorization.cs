@@ -1,6 +1,11 @@
 // Stand-in for the packages Volo.Abp.Authorization and Volo.Abp.Authorization.Abstractions, which
-// no registry here serves: the permission definition types that the WaterService provider calls.
+// no registry here serves. It does the host's part for permission definitions only: every
+// PermissionDefinitionProvider that the loaded modules register runs Define against one
+// PermissionDefinitionContext, which the application hands out as a singleton. No grants, no checks.
 using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Localization;
 using Volo.Abp.Modularity;
@@ -9,6 +14,24 @@ namespace Volo.Abp.Authorization
 {
     public class AbpAuthorizationModule : AbpModule
     {
+        public override void PostConfigureServices(ServiceConfigurationContext context)
+        {
+            var providerTypes = context.Services
+                .Select(service => service.ImplementationType)
+                .Where(type => type != null && type.IsSubclassOf(typeof(PermissionDefinitionProvider)))
+                .Distinct()
+                .ToList();
+
+            context.Services.AddSingleton(serviceProvider =>
+            {
+                var definitions = new PermissionDefinitionContext();
+                foreach (var providerType in providerTypes)
+                {
+                    ((PermissionDefinitionProvider)serviceProvider.GetRequiredService(providerType)).Define(definitions);
+                }
+                return definitions;
+            });
+        }
     }
 }
 
